@@ -261,7 +261,10 @@ namespace EtherNetIP_AdapterSettingTool
             }
 
             SaveParamXML();
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
 
         /// <summary>
