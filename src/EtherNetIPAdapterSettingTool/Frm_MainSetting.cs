@@ -541,12 +541,22 @@ namespace EtherNetIP_AdapterSettingTool
             message[22] = 0x03;
             message[23] = 0x0D;
 
-            // 送信
-            string send = Encoding.ASCII.GetString(message).TrimEnd('\0');
-            serialPort.Write(send);
+            if (!ErrorFlag)
+            {
+                // 送信
+                string send = Encoding.ASCII.GetString(message).TrimEnd('\0');
+                serialPort.Write(send);
 
-            // 受信
-            RecvMessage(1000);
+                // 受信
+                RecvMessage(1000);
+            }
+
+            // 送信しなかった場合はボタンを有効化して返す
+            else
+            {
+                MessageBox.Show("入力にエラーがある項目があるため、データの設定をキャンセルしました。");
+                EnableButton();
+            }
         }
 
         /// <summary>
@@ -626,12 +636,22 @@ namespace EtherNetIP_AdapterSettingTool
             message[22] = 0x03;
             message[23] = 0x0D;
 
-            // 送信
-            string send = Encoding.ASCII.GetString(message).TrimEnd('\0');
-            serialPort.Write(send);
+            if (!ErrorFlag)
+            {
+                // 送信
+                string send = Encoding.ASCII.GetString(message).TrimEnd('\0');
+                serialPort.Write(send);
 
-            // 受信
-            RecvMessage(1000);
+                // 受信
+                RecvMessage(1000);
+            }
+
+            // 送信しなかった場合はボタンを有効化して返す
+            else
+            {
+                MessageBox.Show("入力にエラーがある項目があるため、データの設定をキャンセルしました。");
+                EnableButton();
+            }
         }
 
         /// <summary>
