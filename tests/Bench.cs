@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace EtherNetIP_AdapterSettingTool.Tests
+{
+    /// <summary>
+    /// テスト1つ分の環境: 一時作業フォルダ、socat の回線 (COM3 &lt;-&gt; unit)、ユニットの代替、
+    /// メッセージボックスを閉じてその文を記録する監視スレッド
+    /// </summary>
+    public sealed class Bench : IDisposable
+    {
+        public readonly string Folder;
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.OK;
+
+        private readonly List<Process> processes = new List<Process>();
+        private readonly List<SerialPort> ports = new List<SerialPort>();
+        private readonly HashSet<Form> seen = new HashSet<Form>();
+        private readonly Thread watcher;
+        private volatile bool running = true;
+
+        public Bench(bool startUnit = true, string productCode = "")
+        {
+            Folder = Path.Combine(Path.GetTempPath(), "unittool-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            Directory.SetCurrentDirectory(Folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ProductCodeList.xml"), "ProductCodeList.xml");
+
+            Start("socat", "pty,link=COM3,raw,echo=0 pty,link=unit,raw,echo=0");
+            Pump(() => File.Exists("COM3") && File.Exists("unit"), 5000);
+            if (startUnit)
+            {
+                Start("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AdapterUnit.exe") + "\" unit " + productCode);
+            }
+
+            watcher = new Thread(CloseMessageBoxes) { IsBackground = true };
+            watcher.Start();
+        }
+
+        private void Start(string file, string args)
+        {
+            processes.Add(Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, WorkingDirectory = Folder }));
+        }
+
+        /// <summary>
+        /// Frm_ComPortSetting と同じく、XML_ExtendData の既定値で COM3 を開く
+        /// </summary>
+        public SerialPort OpenPort()
+        {
+            XML_Data.XML_ExtendData extend = new XML_Data.XML_ExtendData();
+            SerialPort port = new SerialPort("COM3", extend.baudrate, (Parity)extend.parity, extend.dataBits, (StopBits)extend.stopBits);
+            port.ReadTimeout = extend.readTimeout;
+            port.Open();
+            ports.Add(port);
+            return port;
+        }
+
+        /// <summary>
+        /// 開いたポートを渡したメイン画面を表示する
+        /// </summary>
+        public Frm_MainSetting ShowMain()
+        {
+            Frm_MainSetting form = new Frm_MainSetting();
+            form.serial = OpenPort();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>
+        /// 読込みの一連 (ADR → MCA → PRD) を表示して終わるまで待つ
+        /// </summary>
+        public Frm_MainSetting ShowMainAndRead()
+        {
+            Frm_MainSetting form = ShowMain();
+            Assert.True(Pump(() => Text(form, "LBL_CurrentProdCode") != "" && Find<Button>(form, "Btn_GetAllParam").Enabled));
+            return form;
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static string Text(Control form, string name)
+        {
+            return Find<Control>(form, name).Text;
+        }
+
+        /// <summary>
+        /// 条件が満たされるか時間切れまでイベントを処理する
+        /// </summary>
+        public bool Pump(Func<bool> condition, int timeout = 10000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > timeout)
+                {
+                    return false;
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 指定時間イベントを処理し続ける
+        /// </summary>
+        public void PumpFor(int milliseconds)
+        {
+            Pump(() => false, milliseconds);
+        }
+
+        public bool WaitMessage(string text)
+        {
+            return Pump(() => { lock (Messages) { return Messages.Any(m => m.Contains(text)); } });
+        }
+
+        /// <summary>
+        /// ユニット側の端に応答フレームを書く (STX + 本体 + サム + ETX)
+        /// </summary>
+        public void WriteReply(string body, string sum = null)
+        {
+            if (sum == null)
+            {
+                sum = (body.Sum(c => (int)c) % 100).ToString("00");
+            }
+            using (FileStream unit = new FileStream("unit", FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
+            {
+                byte[] bytes = Encoding.ASCII.GetBytes("\x02" + body + sum + "\x03");
+                unit.Write(bytes, 0, bytes.Length);
+            }
+        }
+
+        private void CloseMessageBoxes()
+        {
+            Type boxType = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+            FieldInfo textField = boxType.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            while (running)
+            {
+                Thread.Sleep(50);
+                Form[] forms;
+                try
+                {
+                    forms = Application.OpenForms.Cast<Form>().ToArray();
+                }
+                catch (InvalidOperationException)
+                {
+                    continue;
+                }
+                foreach (Form box in forms.Where(f => f.GetType() == boxType && f.IsHandleCreated && seen.Add(f)))
+                {
+                    lock (Messages)
+                    {
+                        Messages.Add((string)textField.GetValue(box));
+                    }
+                    DialogResult answer = Answer;
+                    box.BeginInvoke((MethodInvoker)(() => box.DialogResult = answer));
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            // 残りの受信処理が終わるのを待つ
+            PumpFor(300);
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                form.Dispose();
+            }
+            foreach (SerialPort port in ports)
+            {
+                port.Close();
+            }
+            running = false;
+            foreach (Process process in processes)
+            {
+                process.Kill();
+                process.WaitForExit();
+            }
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            Directory.Delete(Folder, true);
+        }
+    }
+}
