@@ -26,6 +26,8 @@ namespace EtherNetIP_AdapterSettingTool.Tests
 
         private readonly List<Process> processes = new List<Process>();
         private readonly List<SerialPort> ports = new List<SerialPort>();
+        // 回線の両端を開いたままにしておく (どちらかが閉じられると socat が終わるため)
+        private readonly FileStream[] ends;
         private readonly HashSet<Form> seen = new HashSet<Form>();
         private readonly Thread watcher;
         private volatile bool running = true;
@@ -39,6 +41,7 @@ namespace EtherNetIP_AdapterSettingTool.Tests
 
             Start("socat", "pty,link=COM3,raw,echo=0 pty,link=unit,raw,echo=0");
             Pump(() => File.Exists("COM3") && File.Exists("unit"), 5000);
+            ends = new[] { "COM3", "unit" }.Select(f => new FileStream(f, FileMode.Open, FileAccess.Write, FileShare.ReadWrite)).ToArray();
             if (startUnit)
             {
                 Start("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AdapterUnit.exe") + "\" unit " + productCode);
@@ -137,11 +140,9 @@ namespace EtherNetIP_AdapterSettingTool.Tests
             {
                 sum = (body.Sum(c => (int)c) % 100).ToString("00");
             }
-            using (FileStream unit = new FileStream("unit", FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
-            {
-                byte[] bytes = Encoding.ASCII.GetBytes("\x02" + body + sum + "\x03");
-                unit.Write(bytes, 0, bytes.Length);
-            }
+            byte[] bytes = Encoding.ASCII.GetBytes("\x02" + body + sum + "\x03");
+            ends[1].Write(bytes, 0, bytes.Length);
+            ends[1].Flush();
         }
 
         private void CloseMessageBoxes()
@@ -180,15 +181,20 @@ namespace EtherNetIP_AdapterSettingTool.Tests
             {
                 form.Dispose();
             }
+            running = false;
+            // ユニットを先に止める (socat が先に終わるとユニットも終わってしまう)
+            foreach (Process process in Enumerable.Reverse(processes))
+            {
+                process.Kill();
+                process.WaitForExit();
+            }
             foreach (SerialPort port in ports)
             {
                 port.Close();
             }
-            running = false;
-            foreach (Process process in processes)
+            foreach (FileStream end in ends)
             {
-                process.Kill();
-                process.WaitForExit();
+                end.Close();
             }
             Directory.SetCurrentDirectory(Path.GetTempPath());
             Directory.Delete(Folder, true);
