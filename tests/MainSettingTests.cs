@@ -214,10 +214,10 @@ namespace EtherNetIP_AdapterSettingTool.Tests
                 Fill(form, MacFields("TBx_P1_"), "11", "22", "33", "44", "55", "66");
                 Fill(form, MacFields("TBx_P2_"), "AA", "BB", "CC", "DD", "EE", "FF");
 
+                Bench.Find<Label>(form, "LBL_CurrentProdCode").Text = "";
                 Bench.Find<Button>(form, "Btn_MacSet_P1").PerformClick();
-                Assert.True(bench.Pump(() => Bench.Text(form, "LBL_CurrentMACAddress_P1") == "11:22:33:44:55:66"));
-                Assert.True(bench.Pump(() => Bench.Find<Button>(form, "Btn_MacSet_P2").Enabled));
-                bench.PumpFor(1500);
+                Assert.True(bench.Pump(() => Bench.Text(form, "LBL_CurrentProdCode") == "機種A"));
+                Assert.Equal("11:22:33:44:55:66", Bench.Text(form, "LBL_CurrentMACAddress_P1"));
 
                 Bench.Find<Button>(form, "Btn_MacSet_P2").PerformClick();
                 Assert.True(bench.Pump(() => Bench.Text(form, "LBL_CurrentMACAddress_P2") == "AA:BB:CC:DD:EE:FF"));
