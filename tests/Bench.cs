@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,6 +33,52 @@ namespace EtherNetIP_AdapterSettingTool.Tests
         private readonly HashSet<Form> seen = new HashSet<Form>();
         private readonly Thread watcher;
         private volatile bool running = true;
+
+        // 画面の処理はすべて1つのスレッドで行う (Application.Exit が残す WM_QUIT を同じスレッドで処理するため)
+        private static readonly BlockingCollection<Action> uiWork = StartUiThread();
+
+        private static BlockingCollection<Action> StartUiThread()
+        {
+            BlockingCollection<Action> queue = new BlockingCollection<Action>();
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action action in queue.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return queue;
+        }
+
+        /// <summary>
+        /// テストの本体を画面のスレッドで実行する
+        /// </summary>
+        public static void Run(Action test)
+        {
+            Exception error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                uiWork.Add(() =>
+                {
+                    try
+                    {
+                        test();
+                    }
+                    catch (Exception e)
+                    {
+                        error = e;
+                    }
+                    done.Set();
+                });
+                done.Wait();
+            }
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
 
         public Bench(bool startUnit = true, string productCode = "")
         {

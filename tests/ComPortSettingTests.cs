@@ -10,27 +10,30 @@ namespace EtherNetIP_AdapterSettingTool.Tests
         [Fact]
         public void ListsTheComLinkAndOkOpensTheMainWindow()
         {
-            using (Bench bench = new Bench())
+            Bench.Run(() =>
             {
-                // COM<n> がなければ見つからないと知らせる
-                File.Move("COM3", "line");
-                new Frm_ComPortSetting().Dispose();
-                Assert.True(bench.WaitMessage("シリアルポートが見つかりませんでした。"));
-                File.Move("line", "COM3");
+                using (Bench bench = new Bench())
+                {
+                    // COM<n> がなければ見つからないと知らせる
+                    File.Move("COM3", "line");
+                    new Frm_ComPortSetting().Dispose();
+                    Assert.True(bench.WaitMessage("シリアルポートが見つかりませんでした。"));
+                    File.Move("line", "COM3");
 
-                Frm_ComPortSetting dialog = new Frm_ComPortSetting();
-                dialog.Show();
-                ComboBox list = Bench.Find<ComboBox>(dialog, "CBx_SerialDeviceList");
-                Assert.EndsWith("(COM3)", (string)list.SelectedItem);
+                    Frm_ComPortSetting dialog = new Frm_ComPortSetting();
+                    dialog.Show();
+                    ComboBox list = Bench.Find<ComboBox>(dialog, "CBx_SerialDeviceList");
+                    Assert.EndsWith("(COM3)", (string)list.SelectedItem);
 
-                Bench.Find<Button>(dialog, "Btn_OK").PerformClick();
+                    Bench.Find<Button>(dialog, "Btn_OK").PerformClick();
 
-                Frm_MainSetting main = Application.OpenForms.OfType<Frm_MainSetting>().Single();
-                Assert.True(main.serial.IsOpen);
-                Assert.Equal(38400, main.serial.BaudRate);
-                Assert.True(bench.Pump(() => Bench.Text(main, "LBL_CurrentProdCode") == "機種A"));
-                Assert.False(dialog.Visible);
-            }
+                    Frm_MainSetting main = Application.OpenForms.OfType<Frm_MainSetting>().Single();
+                    Assert.True(main.serial.IsOpen);
+                    Assert.Equal(38400, main.serial.BaudRate);
+                    Assert.True(bench.Pump(() => Bench.Text(main, "LBL_CurrentProdCode") == "機種A"));
+                    Assert.False(dialog.Visible);
+                }
+            });
         }
     }
 }
