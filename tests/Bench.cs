@@ -31,7 +31,6 @@ namespace EtherNetIP_AdapterSettingTool.Tests
         // 回線の両端を開いたままにしておく (どちらかが閉じられると socat が終わるため)
         private readonly FileStream[] ends;
         private readonly HashSet<Form> seen = new HashSet<Form>();
-        private readonly Thread watcher;
         private volatile bool running = true;
 
         // 画面の処理はすべて1つのスレッドで行う (Application.Exit が残す WM_QUIT を同じスレッドで処理するため)
@@ -95,7 +94,7 @@ namespace EtherNetIP_AdapterSettingTool.Tests
                 Start("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AdapterUnit.exe") + "\" unit " + productCode);
             }
 
-            watcher = new Thread(CloseMessageBoxes) { IsBackground = true };
+            Thread watcher = new Thread(CloseMessageBoxes) { IsBackground = true };
             watcher.Start();
         }
 
