@@ -1,5 +1,8 @@
+using System;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,8 +17,33 @@ namespace EtherNetIP_AdapterSettingTool.Tests
             {
                 using (Bench bench = new Bench())
                 {
-                    // COM<n> がなければ見つからないと知らせる
+                    // 開けないポート (ここではフォルダ) を選んで OK を押すと、オープンの失敗を知らせる
+                    // (Application.Exit の後はイベントを処理して、残った WM_QUIT が次のメッセージボックスを閉じないようにする)
                     File.Move("COM3", "line");
+                    Directory.CreateDirectory("COM4");
+                    Frm_ComPortSetting failing = new Frm_ComPortSetting();
+                    failing.Show();
+                    Bench.Find<Button>(failing, "Btn_OK").PerformClick();
+                    Assert.True(bench.WaitMessage("シリアルポートのオープンに失敗しました。"));
+                    bench.PumpFor(300);
+
+                    // ポートのないメイン画面、開いていないポートのメイン画面は、知らせて何も送らない (例外を出さない)
+                    Exception error = null;
+                    ThreadExceptionEventHandler record = (o, e) => error = e.Exception;
+                    Application.ThreadException += record;
+                    new Frm_MainSetting().Show();
+                    Assert.True(bench.WaitMessage("シリアルポートの取得に失敗しました。"));
+                    bench.PumpFor(300);
+                    Frm_MainSetting closed = new Frm_MainSetting();
+                    closed.serial = new SerialPort("COM3");
+                    closed.Show();
+                    Assert.True(bench.Pump(() => bench.Messages.Count(m => m == "シリアルポートのオープンに失敗しました。") == 2));
+                    bench.PumpFor(300);
+                    Application.ThreadException -= record;
+                    Assert.Null(error);
+
+                    // COM<n> がなければ見つからないと知らせる
+                    Directory.Delete("COM4");
                     new Frm_ComPortSetting().Dispose();
                     Assert.True(bench.WaitMessage("シリアルポートが見つかりませんでした。"));
                     File.Move("line", "COM3");

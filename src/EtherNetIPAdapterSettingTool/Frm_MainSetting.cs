@@ -166,7 +166,7 @@ namespace EtherNetIP_AdapterSettingTool
 
         ~Frm_MainSetting()
         {
-            if (serialPort.IsOpen)
+            if (serialPort != null && serialPort.IsOpen)
             {
                 serialPort.Close();
             }
@@ -184,6 +184,7 @@ namespace EtherNetIP_AdapterSettingTool
             {
                 MessageBox.Show("シリアルポートの取得に失敗しました。");
                 Application.Exit();
+                return;
             }
 
             // シリアルポートのオープンに失敗していた場合は、ツールを終了する
@@ -191,6 +192,7 @@ namespace EtherNetIP_AdapterSettingTool
             {
                 MessageBox.Show("シリアルポートのオープンに失敗しました。");
                 Application.Exit();
+                return;
             }
 
             XML_StructureData data = new XML_StructureData();
@@ -255,7 +257,7 @@ namespace EtherNetIP_AdapterSettingTool
 
         private void Frm_MainSetting_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (serialPort.IsOpen)
+            if (serialPort != null && serialPort.IsOpen)
             {
                 serialPort.Close();
             }

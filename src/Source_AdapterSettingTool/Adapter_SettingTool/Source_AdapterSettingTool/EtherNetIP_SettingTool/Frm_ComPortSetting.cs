@@ -70,13 +70,24 @@ namespace EtherNetIP_AdapterSettingTool
                 serialPort.ReadTimeout = extendData.readTimeout;
 
                 // 通信ポートオープン
-                serialPort.Open();
+                try
+                {
+                    serialPort.Open();
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    // 使用中やアクセス拒否で開けない場合は、下でオープンの失敗を知らせる
+                }
+                catch (IOException)
+                {
+                }
             }
             else
             {
                 MessageBox.Show("シリアルポートの選択に失敗しました。");
                 //アプリケーションを終了させる
                 System.Windows.Forms.Application.Exit();
+                return;
             }
 
             if (serialPort.IsOpen)
