@@ -214,7 +214,7 @@ namespace EtherNetIP_AdapterSettingTool.Tests
                     EnableMacPanels();
                     Frm_MainSetting form = bench.ShowMainAndRead();
                     Assert.True(Bench.Find<Panel>(form, "Pnl_MacSet").Visible);
-                    Fill(form, MacFields("TBx_"), "0A", "1B", "2C", "3D", "4E", "5F");
+                    Fill(form, MacFields("TBx_"), "A", "1B", "2C", "3D", "4E", "5F");
                     Bench.Find<Label>(form, "LBL_CurrentProdCode").Text = "";
 
                     Bench.Find<Button>(form, "Btn_MacSet").PerformClick();
@@ -234,17 +234,17 @@ namespace EtherNetIP_AdapterSettingTool.Tests
                 {
                     EnableMacPanels();
                     Frm_MainSetting form = bench.ShowMainAndRead();
-                    Fill(form, MacFields("TBx_P1_"), "11", "22", "33", "44", "55", "66");
-                    Fill(form, MacFields("TBx_P2_"), "AA", "BB", "CC", "DD", "EE", "FF");
+                    Fill(form, MacFields("TBx_P1_"), "11", "22", "33", "44", "55", "6");
+                    Fill(form, MacFields("TBx_P2_"), "AA", "BB", "CC", "DD", "EE", "f");
 
                     Bench.Find<Label>(form, "LBL_CurrentProdCode").Text = "";
                     Bench.Find<Button>(form, "Btn_MacSet_P1").PerformClick();
                     Assert.True(bench.Pump(() => Bench.Text(form, "LBL_CurrentProdCode") == "機種A"));
-                    Assert.Equal("11:22:33:44:55:66", Bench.Text(form, "LBL_CurrentMACAddress_P1"));
+                    Assert.Equal("11:22:33:44:55:06", Bench.Text(form, "LBL_CurrentMACAddress_P1"));
 
                     Bench.Find<Button>(form, "Btn_MacSet_P2").PerformClick();
-                    Assert.True(bench.Pump(() => Bench.Text(form, "LBL_CurrentMACAddress_P2") == "AA:BB:CC:DD:EE:FF"));
-                    Assert.Equal("11:22:33:44:55:66", Bench.Text(form, "LBL_CurrentMACAddress_P1"));
+                    Assert.True(bench.Pump(() => Bench.Text(form, "LBL_CurrentMACAddress_P2") == "AA:BB:CC:DD:EE:0F"));
+                    Assert.Equal("11:22:33:44:55:06", Bench.Text(form, "LBL_CurrentMACAddress_P1"));
                     Assert.Equal("00:00:5E:00:53:01", Bench.Text(form, "LBL_CurrentMACAddress"));
                 }
             });
@@ -260,19 +260,23 @@ namespace EtherNetIP_AdapterSettingTool.Tests
                     EnableMacPanels();
                     Frm_MainSetting form = bench.ShowMainAndRead();
                     Fill(form, MacFields("TBx_"), "0A", "1B", "", "3D", "4E", "5F");
+                    Fill(form, MacFields("TBx_P1_"), "11", "22", "33", "100", "55", "66");
                     Fill(form, MacFields("TBx_P2_"), "AA", "BB", "CC", "DD", "EE", "XY");
 
                     Bench.Find<Button>(form, "Btn_MacSet").PerformClick();
+                    Bench.Find<Button>(form, "Btn_MacSet_P1").PerformClick();
                     Bench.Find<Button>(form, "Btn_MacSet_P2").PerformClick();
                     bench.PumpFor(2000);
 
                     Assert.Equal(new[]
                     {
                         "MACアドレスの第3クオテットの入力が異常です。", "入力にエラーがある項目があるため、データの設定をキャンセルしました。",
+                        "MACアドレスの第4クオテットの入力が異常です。", "入力にエラーがある項目があるため、データの設定をキャンセルしました。",
                         "MACアドレスの第6クオテットの入力が異常です。", "入力にエラーがある項目があるため、データの設定をキャンセルしました。",
                     }, bench.Messages);
                     Assert.Equal(Color.Pink, Bench.Find<TextBox>(form, "TBx_MacAddress3").BackColor);
                     Assert.Equal("00:00:5E:00:53:01", Bench.Text(form, "LBL_CurrentMACAddress"));
+                    Assert.Equal("00:00:5E:00:53:02", Bench.Text(form, "LBL_CurrentMACAddress_P1"));
                     Assert.Equal("00:00:5E:00:53:03", Bench.Text(form, "LBL_CurrentMACAddress_P2"));
                     Assert.True(Bench.Find<Button>(form, "Btn_MacSet").Enabled);
                 }

@@ -521,7 +521,7 @@ namespace EtherNetIP_AdapterSettingTool
                 {
                     // 正常
                     byte[] asciiByte = new byte[MAX_LEN];
-                    asciiByte = Encoding.ASCII.GetBytes(Array_TBx_MacAddress[i].Text);
+                    asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
                     message[8 + i * 2] = asciiByte[0];
                     message[9 + i * 2] = asciiByte[1];
                     Array_TBx_MacAddress[i].BackColor = System.Drawing.Color.White;
@@ -590,7 +590,7 @@ namespace EtherNetIP_AdapterSettingTool
                     {
                         // 正常
                         byte[] asciiByte = new byte[MAX_LEN];
-                        asciiByte = Encoding.ASCII.GetBytes(Array_TBx_P1_MacAddress[i].Text);
+                        asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
                         message[8 + i * 2] = asciiByte[0];
                         message[9 + i * 2] = asciiByte[1];
                         Array_TBx_P1_MacAddress[i].BackColor = System.Drawing.Color.White;
@@ -615,7 +615,7 @@ namespace EtherNetIP_AdapterSettingTool
                     {
                         // 正常
                         byte[] asciiByte = new byte[MAX_LEN];
-                        asciiByte = Encoding.ASCII.GetBytes(Array_TBx_P2_MacAddress[i].Text);
+                        asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
                         message[8 + i * 2] = asciiByte[0];
                         message[9 + i * 2] = asciiByte[1];
                         Array_TBx_P2_MacAddress[i].BackColor = System.Drawing.Color.White;
@@ -1113,7 +1113,7 @@ namespace EtherNetIP_AdapterSettingTool
         /// <returns>入力が間違っていたらfalse</returns>
         private bool MacAddressChecker(string addr, out uint val)
         {
-            if (!uint.TryParse(addr, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out val))
+            if (!uint.TryParse(addr, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out val) || 0xFF < val)
             {
                 val = 0;
                 return false;
