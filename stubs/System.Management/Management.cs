@@ -12,7 +12,7 @@ using System.Text.RegularExpressions;
 
 namespace System.Management
 {
-    public class ManagementClass
+    public class ManagementClass : IDisposable
     {
         public ManagementClass(string path)
         {
@@ -45,9 +45,14 @@ namespace System.Management
             int len = readlink(path, buf, buf.Length);
             return (len > 0) ? Encoding.UTF8.GetString(buf, 0, len) : path;
         }
+
+        /// <summary>この代替は解放するものを持たない。</summary>
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private List<ManagementObject> objects;
 
@@ -60,9 +65,14 @@ namespace System.Management
         {
             return objects.GetEnumerator();
         }
+
+        /// <summary>この代替は解放するものを持たない。</summary>
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObject
+    public class ManagementObject : IDisposable
     {
         private string name;
 
@@ -74,6 +84,11 @@ namespace System.Management
         public object GetPropertyValue(string propertyName)
         {
             return (propertyName == "Name") ? name : null;
+        }
+
+        /// <summary>この代替は解放するものを持たない。</summary>
+        public void Dispose()
+        {
         }
     }
 }

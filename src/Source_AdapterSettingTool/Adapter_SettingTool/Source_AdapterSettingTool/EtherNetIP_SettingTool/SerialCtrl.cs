@@ -25,6 +25,7 @@ namespace SerialCtrl {
             foreach (ManagementObject obj in collection)
             {
                 var deviceNameObj = obj.GetPropertyValue("Name");
+                obj.Dispose();
                 if (deviceNameObj == null)
                 {
                     continue;
@@ -37,6 +38,8 @@ namespace SerialCtrl {
                     deviceName.Add(strDeviceName);
                 }
             }
+            collection.Dispose();
+            management.Dispose();
 
             if (deviceName.Count == 0)
             {
