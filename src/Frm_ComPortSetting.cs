@@ -52,13 +52,13 @@ namespace EtherNetIP_AdapterSettingTool
         {
             // 正規表現でCOMポート名を取得
             var m = new Regex("(COM[1-9][0-9]?[0-9]?)").Match(Convert.ToString(CBx_SerialDeviceList.SelectedItem));
-            var comPortHasShikibetu = m.Value;
+            var portName = m.Value;
 
             // 拡張データ読み込み処理
             XML_ExtendData extendData = new XML_ExtendData();
             m_xmlMake.ReadXmlData(ref extendData, typeof(XML_ExtendData), Directory.GetCurrentDirectory() + Define.EXTEND_FILENAME);
 
-            if (comPortHasShikibetu != null && comPortHasShikibetu != "")
+            if (portName != null && portName != "")
             {
                 // シリアルポート設定セット
                 serialPort.BaudRate = extendData.baudrate;
@@ -66,7 +66,7 @@ namespace EtherNetIP_AdapterSettingTool
                 serialPort.DataBits = extendData.dataBits;
                 serialPort.StopBits = (StopBits)Enum.ToObject(typeof(StopBits), extendData.stopBits);
                 serialPort.Handshake = (Handshake)Enum.ToObject(typeof(Handshake), extendData.handshake);
-                serialPort.PortName = comPortHasShikibetu;
+                serialPort.PortName = portName;
                 serialPort.ReadTimeout = extendData.readTimeout;
 
                 // 通信ポートオープン

@@ -80,7 +80,7 @@ namespace EtherNetIP_AdapterSettingTool
         {
             LBL_CurrentMACAddress.Text = macAddr;
         }
-        private void InputMac3()
+        private void InputAllMac()
         {
             LBL_CurrentMACAddress.Text = macAddr;
             LBL_CurrentMACAddress_P1.Text = macAddr_P1;
@@ -198,9 +198,9 @@ namespace EtherNetIP_AdapterSettingTool
             XML_StructureData data = new XML_StructureData();
             m_xmlMake.ReadXmlData(ref data, typeof(XML_StructureData), Directory.GetCurrentDirectory() + @"\parameterData.xml");
 
-            ExternAddress(data.ipAddress, Array_TBx_IPAddress);
-            ExternAddress(data.subnetMask, Array_TBx_SubnetMask);
-            ExternAddress(data.defaultGateway, Array_TBx_DefaultGateway);
+            SplitAddress(data.ipAddress, Array_TBx_IPAddress);
+            SplitAddress(data.subnetMask, Array_TBx_SubnetMask);
+            SplitAddress(data.defaultGateway, Array_TBx_DefaultGateway);
 
             // 入力欄のクリア
             for (int i = 0; i < 6; i++)
@@ -236,7 +236,7 @@ namespace EtherNetIP_AdapterSettingTool
         /// <summary>
         /// 文字列を解析
         /// </summary>
-        void ExternAddress(string addr, TextBox[] arrayTB)
+        void SplitAddress(string addr, TextBox[] arrayTB)
         {
             int point;
 
@@ -805,7 +805,7 @@ namespace EtherNetIP_AdapterSettingTool
                                     macAddr_P2 = CalcMacAddress(Encoding.ASCII.GetString(recvBuf.Skip(32).Take(12).ToArray()));
 
                                     // 画面更新
-                                    DelegateInputParam inputParam = new DelegateInputParam(InputMac3);
+                                    DelegateInputParam inputParam = new DelegateInputParam(InputAllMac);
                                     Invoke(inputParam);
 
                                     Request = 2;
