@@ -196,7 +196,7 @@ namespace EtherNetIP_AdapterSettingTool
             }
 
             XML_StructureData data = new XML_StructureData();
-            m_xmlMake.ReadXmlData(ref data, typeof(XML_StructureData), Directory.GetCurrentDirectory() + @"\parameterData.xml");
+            m_xmlMake.ReadXmlData(ref data, typeof(XML_StructureData), Directory.GetCurrentDirectory() + Define.PARAM_FILENAME);
 
             SplitAddress(data.ipAddress, Array_TBx_IPAddress);
             SplitAddress(data.subnetMask, Array_TBx_SubnetMask);
@@ -211,7 +211,7 @@ namespace EtherNetIP_AdapterSettingTool
             }
 
             XML_ExtendData extend = new XML_ExtendData();
-            m_xmlMake.ReadXmlData(ref extend, typeof(XML_ExtendData), Directory.GetCurrentDirectory() + @"\extendData.xml");
+            m_xmlMake.ReadXmlData(ref extend, typeof(XML_ExtendData), Directory.GetCurrentDirectory() + Define.EXTEND_FILENAME);
             if (extend.macSetEnable_HiddenStatus)
             {
                 Pnl_MacSet.Visible = true;
@@ -226,11 +226,11 @@ namespace EtherNetIP_AdapterSettingTool
             }
 
             ProdCodeList = new XML_ProductCodeList();
-            m_xmlMake.ReadXmlData(ref ProdCodeList, typeof(XML_ProductCodeList), Directory.GetCurrentDirectory() + @"\ProductCodeList.xml");
+            m_xmlMake.ReadXmlData(ref ProdCodeList, typeof(XML_ProductCodeList), Directory.GetCurrentDirectory() + Define.PRODUCTCODE_FILENAME);
 
             DisableButton();
             SendParamRequest();
-            LBL_Version.Text = "ver.1.0.2.0";
+            LBL_Version.Text = "ver." + Define.APP_VERSION;
         }
 
         /// <summary>
@@ -284,7 +284,7 @@ namespace EtherNetIP_AdapterSettingTool
             data.addressSource = 1;
 
             // XML書き込み
-            m_xmlMake.WriteXmlData(data, typeof(XML_StructureData), Directory.GetCurrentDirectory() + @"\parameterData.xml");
+            m_xmlMake.WriteXmlData(data, typeof(XML_StructureData), Directory.GetCurrentDirectory() + Define.PARAM_FILENAME);
         }
         #endregion
 
@@ -520,8 +520,7 @@ namespace EtherNetIP_AdapterSettingTool
                 if (MacAddressChecker(Array_TBx_MacAddress[i].Text, out val))
                 {
                     // 正常
-                    byte[] asciiByte = new byte[MAX_LEN];
-                    asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
+                    byte[] asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
                     message[8 + i * 2] = asciiByte[0];
                     message[9 + i * 2] = asciiByte[1];
                     Array_TBx_MacAddress[i].BackColor = System.Drawing.Color.White;
@@ -589,8 +588,7 @@ namespace EtherNetIP_AdapterSettingTool
                     if (MacAddressChecker(Array_TBx_P1_MacAddress[i].Text, out val))
                     {
                         // 正常
-                        byte[] asciiByte = new byte[MAX_LEN];
-                        asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
+                        byte[] asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
                         message[8 + i * 2] = asciiByte[0];
                         message[9 + i * 2] = asciiByte[1];
                         Array_TBx_P1_MacAddress[i].BackColor = System.Drawing.Color.White;
@@ -614,8 +612,7 @@ namespace EtherNetIP_AdapterSettingTool
                     if (MacAddressChecker(Array_TBx_P2_MacAddress[i].Text, out val))
                     {
                         // 正常
-                        byte[] asciiByte = new byte[MAX_LEN];
-                        asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
+                        byte[] asciiByte = Encoding.ASCII.GetBytes(val.ToString("X2"));
                         message[8 + i * 2] = asciiByte[0];
                         message[9 + i * 2] = asciiByte[1];
                         Array_TBx_P2_MacAddress[i].BackColor = System.Drawing.Color.White;
@@ -1093,7 +1090,7 @@ namespace EtherNetIP_AdapterSettingTool
 
             else
             {
-                if (val < 0 || 255 < val)
+                if (255 < val)
                 {
                     val = 0;
                     return false;

@@ -18,7 +18,7 @@ namespace SerialCtrl {
         {
             deviceName = new List<string>();
 
-            Regex reg = new Regex("(COM[1-9][0-9]?[0-9]?)"); ;
+            Regex reg = new Regex("(COM[1-9][0-9]?[0-9]?)");
             ManagementClass management = new ManagementClass("Win32_PnPEntity");
             ManagementObjectCollection collection = management.GetInstances();
 
