@@ -730,13 +730,13 @@ namespace EtherNetIP_AdapterSettingTool
                     // ヘッダの判定
                     if (recvBuf[0] == 0x02 && recvBuf[1] == 'R' && length >= 8)
                     {
-                        // ADRの場合
+                        // PRMの場合
                         if (recvBuf[2] == 'P' && recvBuf[3] == 'R' && recvBuf[4] == 'M')
                         {
                             // サブコマンドの判定
                             if (recvBuf[5] == 'A' && recvBuf[6] == 'D' && recvBuf[7] == 'R' && length == 48)
                             {
-                                // サムチェッ
+                                // サムチェック
                                 if (CalcSumCheck(recvBuf, 48))
                                 {
                                     // 入力するパラメータの確定
